@@ -1,0 +1,21 @@
+namespace Models
+{
+    /// <summary>
+    /// Both id and CategoryID are present, and the external ids default to 0 when absent in the
+    /// source data.
+    /// </summary>
+    public class VoucherCategories
+    {
+        public int id { get; set; }
+        public int external_id { get; set; }
+        public int parent_external_id { get; set; }
+        public string name { get; set; }
+        public string url { get; set; }
+        public string description { get; set; }
+        public string category_image { get; set; }
+        public string category_thumbnail { get; set; }
+        public string source { get; set; }
+        public int CategoryID { get; set; }
+        public string category { get; set; }
+    }
+}
