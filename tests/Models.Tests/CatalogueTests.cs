@@ -1,7 +1,5 @@
 using Models.Helper;
 using Newtonsoft.Json;
-using System.Collections.Generic;
-using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using Xunit;
 
@@ -40,8 +38,6 @@ namespace Models.Tests
                  "ProductPrices":[{"ProductPriceID":1,"ProductID":5,"MinimumQuantity":10,"MaximumQuantity":50,"Price":2.10}],
                  "Translations":[{"TranslationID":6,"PropertyName":"Name","PropertyValue":"Lente"}]}
                 """);
-            var results = new List<ValidationResult>();
-            Validator.TryValidateObject(campaign, new ValidationContext(campaign), results, validateAllProperties: true);
             var printPrice = JsonConvert.DeserializeObject<SupplierPrintPrice>("""
                 {"ProductPrintPriceID":null,"LogoTypeID":3,"NumberOfColors":4,"Price":0.75,"SupplierID":2,"SupplierName":"Acme"}
                 """);
@@ -54,7 +50,7 @@ namespace Models.Tests
             Assert.Equal(40, link.ChildCustomerFooterLinks.CustomerID);
             Assert.Equal(2.10m, campaign.ProductPrices[0].Price);
             Assert.Equal("Lente", campaign.Translations[0].PropertyValue);
-            Assert.Equal("TextColor", Assert.Single(results).MemberNames.Single());
+            Assert.Equal("TextColor", ValidationTests.Failures(campaign));
             Assert.Null(printPrice.ProductPrintPriceID);
             Assert.Equal(4, printPrice.NumberOfColors);
             Assert.Equal(0.75m, printPrice.Price);

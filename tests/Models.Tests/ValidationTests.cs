@@ -10,12 +10,11 @@ namespace Models.Tests
     public class ValidationTests
     {
         /// <summary>
-        /// Binds the JSON to the type and validates it as the calling web API does; returns the
-        /// failing member names, comma-joined.
+        /// Validates a bound model as the calling web API does; returns the failing member names,
+        /// comma-joined.
         /// </summary>
-        private static string Failures(Type type, string json)
+        internal static string Failures(object model)
         {
-            object model = JsonConvert.DeserializeObject(json, type);
             var results = new List<ValidationResult>();
             Validator.TryValidateObject(model, new ValidationContext(model), results, validateAllProperties: true);
             return string.Join(",", results.SelectMany(r => r.MemberNames));
@@ -34,7 +33,7 @@ namespace Models.Tests
         [InlineData(typeof(CategoriesProductsSetInvisibleToChildWebshopRequest), """{"Categories":[1]}""", "ParentCustomerID,ChildCustomerID")]
         public void RulesRejectAndAllow(Type type, string json, string failing)
         {
-            Assert.Equal(failing, Failures(type, json));
+            Assert.Equal(failing, Failures(JsonConvert.DeserializeObject(json, type)));
         }
     }
 }
