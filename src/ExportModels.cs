@@ -331,11 +331,7 @@ namespace Models
     /// </summary>
     public class TransportationCostUpdate
     {
-        /// <summary>
-        /// Required cannot catch a missing decimal; when the value is not sent it stays 0 and
-        /// passes.
-        /// </summary>
         [System.ComponentModel.DataAnnotations.Required]
-        public decimal Amount { get; set; }
+        public decimal? Amount { get; set; }
     }
 }

@@ -29,8 +29,9 @@ namespace Models.Tests
         [InlineData(typeof(Warehouse), """{"LogisticsVendorID":1,"Name":"W","Country":"NL","Email":"a.example.com"}""", "Email")]
         // Range: a negative width fails, a null one passes.
         [InlineData(typeof(LogoMaxArea), """{"Width":-1,"Height":null,"Description":"Front"}""", "Width")]
-        // Required on nullable IDs rejects a request without them.
+        // Required on nullable members rejects a body without them.
         [InlineData(typeof(CategoriesProductsSetInvisibleToChildWebshopRequest), """{"Categories":[1]}""", "ParentCustomerID,ChildCustomerID")]
+        [InlineData(typeof(TransportationCostUpdate), "{}", "Amount")]
         public void RulesRejectAndAllow(Type type, string json, string failing)
         {
             Assert.Equal(failing, Failures(JsonConvert.DeserializeObject(json, type)));
